@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.BaseLibrary;
 using System.Web;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_11Library

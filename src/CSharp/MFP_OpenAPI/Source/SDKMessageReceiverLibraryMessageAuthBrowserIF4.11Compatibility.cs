@@ -1,14 +1,8 @@
 #region using statements
 using System;
 
-using DRADEVIO.OpenAPISDK.Common;
 using DRADEVIO.OpenAPISDK.MessageReceiver;
 using DRADEVIO.OpenAPISDK.MessageReceiver.Event;
-using DRADEVIO.OpenAPISDK.MessageReceiver.IF;
-using DRADEVIO.OpenAPISDK.MessageReceiver.IF.UIExtension;
-using DRADEVIO.OpenAPISDK.MessageReceiver.IF.UIExtension.DataSet;
-using DRADEVIO.OpenAPISDK.MessageReceiver.IF.UIExtension.Driver;
-using DRADEVIO.OpenAPISDK.MessageReceiver.IF.UIExtension.Exception;
 #endregion
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_11Library
