@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Web;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_11Library
 {

@@ -1,7 +1,6 @@
 #region using statements
 using System;
 
-using DRADEVIO.OpenAPISDK.MessageReceiver;
 using DRADEVIO.OpenAPISDK.MessageReceiver.Event;
 #endregion
 
